@@ -1,0 +1,11 @@
+using FramWork;
+using Common;
+
+namespace Business
+{
+	public class LaterPicBS:BaseBusiness<LaterPicSchema>
+	{
+		public LaterPicBS()
+		{}
+	}
+}

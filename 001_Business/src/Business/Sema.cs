@@ -1,0 +1,11 @@
+using FramWork;
+using Common;
+
+namespace Business
+{
+	public class SematBS:BaseBusiness<SematSchema>
+	{
+		public SematBS()
+		{}
+	}
+}

@@ -1,0 +1,14 @@
+using FramWork;
+using Common;
+
+namespace Business
+{
+public class DestinationBS : BaseBusiness< DestinationSchema > 
+{
+	public DestinationBS()
+	{
+
+	}
+};
+
+}

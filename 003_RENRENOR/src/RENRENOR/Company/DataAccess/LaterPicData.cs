@@ -1,0 +1,89 @@
+using Common;
+using System;
+using System.Data;
+using System.Data.SqlClient;
+
+namespace DataAccess
+{
+    public class LaterPicData : FramWork.BaseDataAccess<LaterPicSchema>
+    {
+        private SqlConnection cnn = new SqlConnection(FramWork.Connection.GetConnectionString());
+        private SqlCommand cmd = new SqlCommand();
+
+        public override LaterPicSchema SelectRowByPk(int pk)
+        {
+            LaterPicSchema Letter = new LaterPicSchema();
+            try
+            {
+                cnn.Open();
+                cmd.Connection = cnn;
+                cmd.CommandText = "SelectLaterPicByPk";
+                cmd.CommandType = CommandType.StoredProcedure;
+                cmd.Parameters.Add("@ID", SqlDbType.Int).Value = pk;
+                SqlDataReader Rd = cmd.ExecuteReader();
+                while (Rd.Read())
+                {
+                    Letter.Id = Convert.ToInt32(Rd["ID"]);
+                    Letter.Pic = (byte[])(Rd["pic"]); 
+                }
+                return Letter;
+            }
+            catch (Exception oException)
+            {
+                throw new Exception(oException.Message); 
+            }
+            finally
+            {
+                cnn.Close();
+                cmd.Parameters.Clear();
+                cmd.Dispose();
+            }
+        }
+        public override void Insert(LaterPicSchema item)
+        {
+            try
+            {
+                cnn.Open();
+                cmd.Connection = cnn;
+                cmd.CommandText = "InsertLaterPic";
+                cmd.CommandType = CommandType.StoredProcedure;
+                cmd.Parameters.Add("@Id", SqlDbType.Int).Value = item.Id;
+                cmd.Parameters.Add("@Pic", SqlDbType.Image).Value = item.Pic;
+                cmd.ExecuteNonQuery();
+            }
+            catch (Exception oException)
+            {
+                throw new Exception(oException.Message); 
+            }
+            finally
+            {
+                cnn.Close();
+                cmd.Parameters.Clear();
+                cmd.Dispose();
+            }
+        }
+        public override void Update(LaterPicSchema item)
+        {
+            try
+            {
+                cnn.Open();
+                cmd.Connection = cnn;
+                cmd.CommandText = "UpdateLaterPic";
+                cmd.CommandType = CommandType.StoredProcedure;
+                cmd.Parameters.Add("@Id", SqlDbType.Int).Value = item.Id;
+                cmd.Parameters.Add("@Pic", SqlDbType.Image).Value = item.Pic;
+                cmd.ExecuteNonQuery();
+            }
+            catch (Exception oException)
+            {
+                throw new Exception(oException.Message); 
+            }
+            finally
+            {
+                cnn.Close();
+                cmd.Parameters.Clear();
+                cmd.Dispose();
+            }
+        }
+    }
+}
