@@ -1,5 +1,6 @@
 using FramWork;
 using Common;
+using DataAccess;
 
 namespace Business
 {
@@ -7,5 +8,10 @@ namespace Business
 	{
 		public ErjaBS()
 		{}
+
+		public override BaseDataAccess<ErjaSchema> DataAccessObject
+		{
+			get { return new ErjaData(); }
+		}
 	}
 }

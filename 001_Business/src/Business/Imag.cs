@@ -1,5 +1,7 @@
 using FramWork;
 using Common;
+using System.Collections.Generic;
+using DataAccess;
 
 namespace Business
 {
@@ -7,5 +9,30 @@ namespace Business
 	{
 		public ImagBS()
 		{}
+
+		public override BaseDataAccess<ImagSchema> DataAccessObject
+		{
+			get { return new ImagData(); }
+		}
+		public List<ImagSchema> SelectImgById(string ID, string Kind)
+		{
+			return new ImagData().SelectImgById(ID, Kind);
+		}
+		public void UpdateLNumberPics(int LaterId, int userId)
+		{
+			new ImagData().UpdateLNumberPics(LaterId, userId);
+		}
+		public void DeleteByFileName(string FileName)
+		{
+			new ImagData().DeleteByFileName(FileName);
+		}
+		public void DeleteByUserId(string UserId)
+		{
+			new ImagData().DeleteByUserId(UserId);
+		}
+		public ImagSchema SelectRowByLaterId(int LaterId)
+		{
+			return new ImagData().SelectRowByLaterId(LaterId);
+		}
 	}
 }

@@ -1,5 +1,6 @@
 using FramWork;
 using Common;
+using DataAccess;
 
 namespace Business
 {
@@ -7,5 +8,14 @@ namespace Business
 	{
 		public LaterBS()
 		{}
+
+		public override BaseDataAccess<LaterSchema> DataAccessObject
+		{
+			get { return new LaterData(); }
+		}
+		public int InsertGetId(LaterSchema item)
+		{
+			return new LaterData().InsertGetId(item);
+		}
 	}
 }

@@ -1,5 +1,6 @@
 using FramWork;
 using Common;
+using DataAccess;
 
 namespace Business
 {
@@ -7,5 +8,10 @@ namespace Business
 	{
 		public OrganBS()
 		{}
+
+		public override BaseDataAccess<OrganSchema> DataAccessObject
+		{
+			get { return new OrganData(); }
+		}
 	}
 }

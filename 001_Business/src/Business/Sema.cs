@@ -1,5 +1,7 @@
 using FramWork;
 using Common;
+using System.Collections.Generic;
+using DataAccess;
 
 namespace Business
 {
@@ -7,5 +9,14 @@ namespace Business
 	{
 		public SematBS()
 		{}
+
+		public override BaseDataAccess<SematSchema> DataAccessObject
+		{
+			get { return new SematData(); }
+		}
+		public List<SematSchema> SearchByName(string Name)
+		{
+			return new SematData().SearchByName(Name);
+		}
 	}
 }

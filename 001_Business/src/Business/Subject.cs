@@ -1,5 +1,6 @@
 using FramWork;
 using Common;
+using DataAccess;
 
 namespace Business
 {
@@ -7,5 +8,14 @@ namespace Business
 	{
 		public SubjectBS()
 		{}
+
+		public override BaseDataAccess<SubjectSchema> DataAccessObject
+		{
+			get { return new SubjectData(); }
+		}
+		public int InsertGetId(string Name)
+		{
+			return new SubjectData().InsertGetId(Name);
+		}
 	}
 }

@@ -1,5 +1,7 @@
 using FramWork;
 using Common;
+using System.Collections.Generic;
+using DataAccess;
 
 namespace Business
 {
@@ -7,5 +9,18 @@ namespace Business
 	{
 		public UnitBS()
 		{}
+
+		public override BaseDataAccess<UnitSchema> DataAccessObject
+		{
+			get { return new UnitData(); }
+		}
+		public List<UnitSchema> SelectAllID(bool flag)
+		{
+			return new UnitData().SelectAllID(flag);
+		}
+		public List<int> GetIdBySemat(string Semat)
+		{
+			return new UnitData().GetIdBySemat(Semat);
+		}
 	}
 }

@@ -122,7 +122,7 @@ namespace FramWork
                     d = d + Day;
                     break;
                 }
-                else if ((d + Day) == 31 && (m >= 1 && m < 7))
+                else if ((d + Day) <= 31 && (m >= 1 && m < 7))
                 {
                     d = d + Day;
                     break;

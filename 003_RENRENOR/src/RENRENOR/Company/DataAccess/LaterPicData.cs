@@ -85,5 +85,13 @@ namespace DataAccess
                 cmd.Dispose();
             }
         }
+        public override System.Collections.Generic.List<LaterPicSchema> SelectAllRows()
+        {
+            throw new NotSupportedException();
+        }
+        public override void Delete(int pk)
+        {
+            throw new NotSupportedException();
+        }
     }
 }

@@ -153,5 +153,18 @@ namespace DataAccess
             }
         }
         #endregion
+
+        public override void Insert(UnitSchema item)
+        {
+            throw new NotSupportedException();
+        }
+        public override void Delete(int pk)
+        {
+            throw new NotSupportedException();
+        }
+        public override void Update(UnitSchema item)
+        {
+            throw new NotSupportedException();
+        }
     }
 }

@@ -1,0 +1,9 @@
+namespace Common
+{
+    public class UnitOutSchema : UnitSchema
+    {
+        public UnitOutSchema() : base(UnitTypes.Out)
+        {
+        }
+    }
+}
