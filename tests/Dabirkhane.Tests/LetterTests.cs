@@ -171,10 +171,38 @@ namespace Dabirkhane.Tests
             int user = Db.NewUnit();
             foreach (string name in new[] { "1.png", "2.png", "3.png" })
                 new ImagBS().Insert(new ImagSchema { Img = new byte[] { 1 }, FileName = name + user, LaterId = user, Number = 1, Kind = 0 });
+            // an attachment of the sent letter whose id is the same number as the user's
+            new ImagBS().Insert(new ImagSchema { Img = new byte[] { 1 }, FileName = "2.png" + user, LaterId = user, Number = 1, Kind = 1 });
             new ImagBS().DeleteByFileName("2.png" + user);
             Assert.Equal(new[] { "1.png" + user, "3.png" + user }, new ImagBS().SelectImgById(user.ToString(), "0").Select(i => i.FileName).OrderBy(n => n));
             new ImagBS().DeleteByUserId(user.ToString());
             Assert.Empty(new ImagBS().SelectImgById(user.ToString(), "0"));
+            Assert.Single(new ImagBS().SelectImgById(user.ToString(), "1"));
+        }
+        [Fact]
+        public void ReplyGoesBackToTheSenderAndMarksTheLetterActed()
+        {
+            int from = Db.NewUnit(), to = Db.NewUnit();
+            DestinationSchema row = Db.InKartabl(to, Db.SendLetter(from, to, "اقدام"));
+            DestinationSchema original = new DestinationBS().SelectRowByPk(row.Id);
+            Assert.Equal(from, new UnitInBS().SelectRowByPk(original.Later.SendUnitId).Id);
+
+            int reply = Db.SendLetter(to, original.Later.SendUnitId, "آگاهی");
+            string replyNumber = new LaterBS().SelectRowByPk(reply).LNumber;
+            new DestinationBS().UpdateAct(row.Id, replyNumber);
+
+            Assert.NotNull(Db.InKartabl(from, reply));
+            DestinationSchema acted = new DestinationBS().GetTahtEghdam(from).Single(d => d.Id == row.Id);
+            Assert.True(acted.Acted);
+            Assert.Equal(replyNumber, acted.ActComment);
+        }
+
+        [Fact]
+        public void FollowUpLetterGoesToTheFirstLettersReceivers()
+        {
+            int from = Db.NewUnit(), to = Db.NewUnit();
+            int laterId = Db.SendLetter(from, to, "اقدام");
+            Assert.Equal(new[] { to }, new UnitInBS().GetForPeyrov(laterId.ToString()).Select(u => u.Id));
         }
     }
 }

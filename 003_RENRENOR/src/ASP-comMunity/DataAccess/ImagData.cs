@@ -267,7 +267,7 @@ namespace DataAccess
             {
                 cnn.Open();
                 cmd.Connection = cnn;
-                cmd.CommandText = "Delete from Imag where filename=@FileName";
+                cmd.CommandText = "Delete from Imag where filename=@FileName and kind=0";
                 cmd.CommandType = CommandType.Text;
                 cmd.Parameters.Add("@FileName", SqlDbType.NVarChar).Value = (object)FileName ?? DBNull.Value;
                 cmd.ExecuteNonQuery();
@@ -290,7 +290,7 @@ namespace DataAccess
             {
                 cnn.Open();
                 cmd.Connection = cnn;
-                cmd.CommandText = "Delete from Imag where laterid=@UserId";
+                cmd.CommandText = "Delete from Imag where laterid=@UserId and kind=0";
                 cmd.CommandType = CommandType.Text;
                 cmd.Parameters.Add("@UserId", SqlDbType.NVarChar).Value = (object)UserId ?? DBNull.Value;
                 cmd.ExecuteNonQuery();
