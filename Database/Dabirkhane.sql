@@ -377,13 +377,13 @@ $$;
 
 CREATE OR REPLACE FUNCTION InsertDestination(laterid integer, unitid integer, state integer, atfno text, atfdate text,
     peyrovno text, peyrovdate text, type text, kind integer, respdate text, erjaid integer, acted integer,
-    actcomment text, peygiri text, np integer)
+    actcomment text, peygiri text, np integer, archived integer DEFAULT 0)
 RETURNS integer
 LANGUAGE sql AS $$
     INSERT INTO destination (laterid, unitid, state, atfno, atfdate, peyrovno, peyrovdate, type, kind,
-        respdate, erjaid, acted, actcomment, peygiri, np)
+        respdate, erjaid, acted, actcomment, peygiri, np, archived)
     VALUES (COALESCE($1, 0), COALESCE($2, 0), COALESCE($3, 0), $4, $5, $6, $7, $8, $9,
-        $10, $11, COALESCE($12, 0), $13, $14, COALESCE($15, 0))
+        $10, $11, COALESCE($12, 0), $13, $14, COALESCE($15, 0), COALESCE($16, 0))
     RETURNING id
 $$;
 

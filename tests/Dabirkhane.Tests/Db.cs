@@ -37,7 +37,7 @@ namespace Dabirkhane.Tests
         }
 
         // As FrmLaterIn.InsertData stores a letter: the letter, its receiver, its text and the attachments written beside it.
-        public static int SendLetter(int from, int to, string type, int access = 1, int typeId = 10, string respDate = null)
+        public static int SendLetter(int from, int to, string type, int access = 1, int typeId = 10, string respDate = null, bool archived = false)
         {
             int number = new UnitInBS().ReadLNForUser(from.ToString(), to.ToString()) + 1;
             int laterId = new LaterBS().InsertGetId(new LaterSchema
@@ -46,7 +46,7 @@ namespace Dabirkhane.Tests
                 Tabagheh = "عادی", SendUnitId = from, TypeId = typeId, Access = access,
                 SubjectId = new SubjectBS().InsertGetId("موضوع " + Run)
             });
-            DestinationSchema dst = new DestinationSchema { LaterId = laterId, UnitId = to, Type = type, Kind = 1, RespDate = respDate };
+            DestinationSchema dst = new DestinationSchema { LaterId = laterId, UnitId = to, Type = type, Kind = 1, RespDate = respDate, Archived = archived };
             if (type == "استحضار" || type == "اقدام")
             {
                 dst.NP = true;

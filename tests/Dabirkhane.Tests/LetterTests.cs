@@ -166,6 +166,18 @@ namespace Dabirkhane.Tests
         }
 
         [Fact]
+        public void OutgoingLetterIsStoredArchivedForItsSender()
+        {
+            int sender = Db.NewUnit(3);
+            int outside = Db.FirstFreeId(false);
+            new UnitOutBS().Insert(new UnitOutSchema { Id = outside, SematId = 1, Comment = "گیرنده", TypeId = 11 });
+            int laterId = Db.SendLetter(sender, outside, "استحضار", typeId: 12, archived: true);
+            Assert.Equal(12, new LaterBS().SelectRowByPk(laterId).TypeId);
+            Assert.Contains(new DestinationBS().SelectForArchive(sender), d => d.LaterId == laterId);
+            Assert.Contains(new UnitInBS().GetSender(), u => u.Id == sender);
+        }
+
+        [Fact]
         public void AttachmentsOfAnUnsentLetterAreRemovedByNameOrAllAtOnce()
         {
             int user = Db.NewUnit();

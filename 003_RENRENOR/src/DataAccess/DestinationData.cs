@@ -130,6 +130,7 @@ namespace DataAccess
                 cmd.Parameters.Add("@ActComment", System.Data.SqlDbType.NVarChar).Value= item.ActComment;
                 cmd.Parameters.Add("@Peygiri", System.Data.SqlDbType.NVarChar).Value = item.Peygiri;
                 cmd.Parameters.Add("@NP", System.Data.SqlDbType.Bit).Value = item.NP;
+                cmd.Parameters.Add("@Archived", System.Data.SqlDbType.Bit).Value = item.Archived;
                 cmd.ExecuteNonQuery();
             }
             catch (Exception ex) { throw new Exception(ex.Message); }
