@@ -112,7 +112,6 @@ namespace Dabirkhane
             this.Controls.Add(this.lblLNumber);
             this.Name = "FrmArchive";
             this.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "بایگانی";
             this.Load += new System.EventHandler(this.FrmArchive_Load);
             ((System.ComponentModel.ISupportInitialize)(this.dgvArchive)).EndInit();

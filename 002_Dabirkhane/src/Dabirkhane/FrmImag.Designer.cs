@@ -89,7 +89,6 @@ namespace Dabirkhane
             this.MinimizeBox = false;
             this.Name = "FrmImag";
             this.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "پیوست ها";
             this.Load += new System.EventHandler(this.FrmImag_Load);
             ((System.ComponentModel.ISupportInitialize)(this.picImag)).EndInit();

@@ -281,7 +281,6 @@ namespace Dabirkhane
             this.Controls.Add(this.lblKind);
             this.Name = "FrmKartabl";
             this.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "مشاهده کارتابل";
             this.Load += new System.EventHandler(this.FrmKartabl_Load);
             ((System.ComponentModel.ISupportInitialize)(this.dgvKartabl)).EndInit();

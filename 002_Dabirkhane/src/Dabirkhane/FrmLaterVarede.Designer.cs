@@ -411,7 +411,6 @@ namespace Dabirkhane
             this.Controls.Add(this.richTextBox1);
             this.Name = "FrmLaterVarede";
             this.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "ثبت نامه های وارده";
             this.Load += new System.EventHandler(this.FrmLaterVarede_Load);
             this.toolStrip1.ResumeLayout(false);

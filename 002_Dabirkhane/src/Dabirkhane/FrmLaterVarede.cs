@@ -171,7 +171,7 @@ namespace Dabirkhane
         {
             int unitId;
             var schema = int.TryParse(txtSender.Text.Trim(), out unitId) ? new UnitOutBS().SelectRowByPk(unitId) : new UnitOutSchema();
-            bool found = schema.Id != 0 && schema.TypeId == 11;
+            bool found = schema.Id != 0;
             txtCommentUnit.Text = found ? schema.Id + " - " + schema.SematName + " - " + schema.OrganName + " - " + schema.Comment : "";
             lblAtf.Enabled = found;
             txtAtf.Enabled = found;

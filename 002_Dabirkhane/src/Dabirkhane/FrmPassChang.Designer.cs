@@ -104,7 +104,6 @@ namespace Dabirkhane
             this.MinimizeBox = false;
             this.Name = "FrmPassChang";
             this.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "تغییر رمز عبور";
             this.ResumeLayout(false);
             this.PerformLayout();

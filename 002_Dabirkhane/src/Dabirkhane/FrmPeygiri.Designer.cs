@@ -67,7 +67,6 @@ namespace Dabirkhane
             this.Controls.Add(this.dgvPeygiri);
             this.Name = "FrmPeygiri";
             this.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "وضعیت نامه اقدامی";
             this.Load += new System.EventHandler(this.FrmPeygiri_Load);
             ((System.ComponentModel.ISupportInitialize)(this.dgvPeygiri)).EndInit();

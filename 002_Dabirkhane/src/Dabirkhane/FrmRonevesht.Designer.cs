@@ -134,7 +134,6 @@ namespace Dabirkhane
             this.MinimizeBox = false;
             this.Name = "FrmRonevesht";
             this.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "رونوشت";
             this.Load += new System.EventHandler(this.FrmRonevesht_Load);
             this.ResumeLayout(false);

@@ -187,7 +187,6 @@ namespace Dabirkhane
             this.Controls.Add(this.label1);
             this.Name = "FrmSearch";
             this.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "جستجو کامل";
             ((System.ComponentModel.ISupportInitialize)(this.dgvLater)).EndInit();
             this.ResumeLayout(false);

@@ -68,7 +68,6 @@ namespace Dabirkhane
             this.MinimizeBox = false;
             this.Name = "FrmSearchLater";
             this.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "جستجوی نامه";
             this.Load += new System.EventHandler(this.FrmSearchLater_Load);
             ((System.ComponentModel.ISupportInitialize)(this.dgvLater)).EndInit();

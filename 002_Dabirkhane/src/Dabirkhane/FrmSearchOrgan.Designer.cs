@@ -161,7 +161,6 @@ namespace Dabirkhane
             this.MinimizeBox = false;
             this.Name = "FrmSearchOrgan";
             this.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "جستجوی سازمان";
             ((System.ComponentModel.ISupportInitialize)(this.dgvOrgan)).EndInit();
             this.ResumeLayout(false);

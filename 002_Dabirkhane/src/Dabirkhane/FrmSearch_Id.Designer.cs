@@ -202,7 +202,6 @@ namespace Dabirkhane
             this.Controls.Add(this.label1);
             this.Name = "FrmSearch_Id";
             this.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "جستجو بر اساس شماره نامه";
             this.ResumeLayout(false);
             this.PerformLayout();

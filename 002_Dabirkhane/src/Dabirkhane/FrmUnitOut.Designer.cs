@@ -285,7 +285,6 @@ namespace Dabirkhane
             this.Controls.Add(this.groupBox1);
             this.Name = "FrmUnitOut";
             this.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "ثبت سازمانها";
             this.Load += new System.EventHandler(this.FrmUnitOut_Load);
             this.groupBox1.ResumeLayout(false);

@@ -233,7 +233,6 @@ namespace Dabirkhane
             this.Controls.Add(this.lblId);
             this.Name = "FrmUser";
             this.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "تعریف کاربران";
             this.Load += new System.EventHandler(this.FrmUser_Load);
             ((System.ComponentModel.ISupportInitialize)(this.dgvUser)).EndInit();
