@@ -13,7 +13,8 @@ fi
 bash stubs/SqlServer/start.sh
 case "$1" in
     test)
-        dotnet test Dabirkhane.sln ;;
+        dotnet build Dabirkhane.sln -nologo
+        dotnet test Dabirkhane.sln --no-build ;;
     start)
         dotnet build Dabirkhane.sln -v q -nologo
         cd 002_Dabirkhane/src/bin/Debug/net48
