@@ -8,7 +8,6 @@ HERE="$(cd "$(dirname "${BASH_SOURCE[0]}")" && pwd)"
 REPO="$(cd "$HERE/../.." && pwd)"
 PG_PORT="${PG_PORT:-54329}"
 TDS_PORT="${TDS_PORT:-14330}"
-PGDATA="$REPO/.pgdata"
 SCHEMA="$REPO/Database/Dabirkhane.sql"
 LOG="$REPO/.standin.log"
 PIDFILE="$REPO/.standin.pid"
@@ -26,6 +25,11 @@ if [ -z "$(pgbin)" ] || [ ! -x "$(pgbin)/initdb" ] || [ ! -x "$(pgbin)/pg_ctl" ]
 fi
 BIN="$(pgbin)"
 as_pg() { (cd / && runuser -u postgres -- "$@"); }
+PGDATA="$REPO/.pgdata"
+# a checkout the postgres user cannot enter keeps its cluster in postgres's home, one per checkout and schema
+if ! as_pg test -x "$REPO"; then
+    PGDATA="/var/lib/postgresql/dabirkhane-$( (echo "$REPO"; cat "$SCHEMA") | md5sum | cut -c1-12)"
+fi
 
 if [ ! -f "$PGDATA/PG_VERSION" ]; then
     mkdir -p "$PGDATA"
