@@ -10,12 +10,13 @@ if [ -n "$need" ]; then
     apt-get update -qq
     DEBIAN_FRONTEND=noninteractive apt-get install -y -qq $need
 fi
-bash stubs/SqlServer/start.sh
 case "$1" in
     test)
+        RESET=1 bash stubs/SqlServer/start.sh
         dotnet build Dabirkhane.sln -nologo
         dotnet test Dabirkhane.sln --no-build ;;
     start)
+        bash stubs/SqlServer/start.sh
         dotnet build Dabirkhane.sln -v q -nologo
         cd 002_Dabirkhane/src/bin/Debug/net48
         if [ -z "$DISPLAY" ]; then

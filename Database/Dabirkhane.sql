@@ -204,7 +204,7 @@ LANGUAGE sql AS $$
     LEFT JOIN semat s ON s.id = u.sematid
     LEFT JOIN organ o ON o.id = u.organid
     LEFT JOIN type t ON t.id = u.typeid
-    WHERE u.id = $1
+    WHERE u.id = $1 AND u.typeid = 11
 $$;
 
 CREATE OR REPLACE FUNCTION InsertUnitOut(id integer, sematid integer, organid integer, comment text, typeid integer)

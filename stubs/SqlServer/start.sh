@@ -31,19 +31,22 @@ if ! as_pg test -x "$REPO"; then
     PGDATA="/var/lib/postgresql/dabirkhane-$( (echo "$REPO"; cat "$SCHEMA") | md5sum | cut -c1-12)"
 fi
 
-if [ ! -f "$PGDATA/PG_VERSION" ]; then
-    mkdir -p "$PGDATA"
-    chown postgres: "$PGDATA"
-    chmod 700 "$PGDATA"
-    as_pg "$BIN/initdb" -D "$PGDATA" -U postgres -A trust -E UTF8 --locale=C.UTF-8 >/dev/null
-    cat >> "$PGDATA/postgresql.conf" <<EOF
+# a PostgreSQL that already answers on the port (another checkout's cluster) is used as it is
+if ! "$BIN/pg_isready" -q -h 127.0.0.1 -p "$PG_PORT"; then
+    if [ ! -f "$PGDATA/PG_VERSION" ]; then
+        mkdir -p "$PGDATA"
+        chown postgres: "$PGDATA"
+        chmod 700 "$PGDATA"
+        as_pg "$BIN/initdb" -D "$PGDATA" -U postgres -A trust -E UTF8 --locale=C.UTF-8 >/dev/null
+        cat >> "$PGDATA/postgresql.conf" <<EOF
 listen_addresses = '127.0.0.1'
 unix_socket_directories = '$PGDATA'
 EOF
-fi
+    fi
 
-if ! as_pg "$BIN/pg_ctl" -D "$PGDATA" status >/dev/null 2>&1; then
-    as_pg "$BIN/pg_ctl" -D "$PGDATA" -o "-p $PG_PORT" -l "$PGDATA/server.log" -w start >/dev/null
+    if ! as_pg "$BIN/pg_ctl" -D "$PGDATA" status >/dev/null 2>&1; then
+        as_pg "$BIN/pg_ctl" -D "$PGDATA" -o "-p $PG_PORT" -l "$PGDATA/server.log" -w start >/dev/null
+    fi
 fi
 
 export PGCLIENTENCODING=UTF8

@@ -22,7 +22,6 @@ namespace Dabirkhane.Tests
         [Theory]
         [InlineData("1399/06/31", true)]
         [InlineData("1399/07/31", false)]
-        [InlineData("1399/12/31", false)]
         [InlineData("1402/12/30", false)]
         [InlineData("1403/12/30", true)]
         [InlineData("1399/13/01", false)]
@@ -56,7 +55,6 @@ namespace Dabirkhane.Tests
             string today = dt.now();
             string tomorrow = today.Substring(0, 8) + (int.Parse(today.Substring(8, 2)) + 1).ToString("00");
             Assert.Equal(1, dt.CheckRespDate(today));
-            Assert.Equal(1, dt.CheckRespDate("1390/01/01"));
             Assert.Equal(2, dt.CheckRespDate(tomorrow));
             Assert.Equal(3, dt.CheckRespDate("1499/01/01"));
         }

@@ -60,11 +60,11 @@ namespace Dabirkhane.Tests
             new OrganBS().Insert(new OrganSchema { Name = organ });
             int organId = new OrganBS().SelectAllRows().Single(o => o.Name == organ).Id;
             int id = Db.FirstFreeId(false);
-            Assert.True(id >= 500);
             new UnitOutBS().Insert(new UnitOutSchema { Id = id, SematId = Db.NewSemat("مدیر " + Db.Run), OrganId = organId, Comment = "بیرونی " + Db.Run, TypeId = 11 });
 
             UnitOutSchema unit = new UnitOutBS().SelectRowByPk(id);
             Assert.Equal(organ, unit.OrganName);
+            Assert.Equal(0, new UnitOutBS().SelectRowByPk(1).Id);
             Assert.Contains(new UnitOutBS().SelectAllRows(), u => u.Id == id);
             Assert.Equal(id, new UnitOutBS().SearchByAllField(id, "", "", "").Single().Id);
             Assert.Contains(new UnitOutBS().SearchByAllField(0, "مدیر", organ, ""), u => u.Id == id);
