@@ -95,6 +95,7 @@ namespace Dabirkhane.Tests
             Assert.Equal(Db.dt.now(), archived.ArchDate);
             Assert.Contains(new DestinationBS().SelectForArchive(from), d => d.Id == row.Id);
             Assert.Equal(row.Id, new DestinationBS().GetDIdForArchive(row.Later.LNumber, to));
+            Assert.Equal(0, new DestinationBS().GetDIdForArchive("نیست " + Db.Run, to));
 
             new DestinationBS().UpdateArch(row.Id, archived.ActComment, 0);
             Assert.NotNull(Db.InKartabl(to, laterId));
@@ -169,24 +170,28 @@ namespace Dabirkhane.Tests
         public void OutgoingLetterIsStoredArchivedForItsSender()
         {
             int sender = Db.NewUnit(3);
-            int outside = Db.FirstFreeId(false);
+            int outside = 40000;
+            while (new UnitOutBS().SelectRowByPk(outside).Id != 0) outside++;
             new UnitOutBS().Insert(new UnitOutSchema { Id = outside, SematId = 1, Comment = "گیرنده", TypeId = 11 });
             int laterId = Db.SendLetter(sender, outside, "استحضار", typeId: 12, archived: true);
             Assert.Equal(12, new LaterBS().SelectRowByPk(laterId).TypeId);
-            Assert.Contains(new DestinationBS().SelectForArchive(sender), d => d.LaterId == laterId);
+            DestinationSchema row = new DestinationBS().SelectForArchive(sender).Single(d => d.LaterId == laterId);
+            Assert.Equal(outside, new DestinationBS().SelectRowByPk(row.Id).UnitId);
             Assert.Contains(new UnitInBS().GetSender(), u => u.Id == sender);
         }
 
         [Fact]
-        public void AttachmentsOfAnUnsentLetterAreRemovedByNameOrAllAtOnce()
+        public void AttachmentsOfAnUnsentLetterAreRemovedOneByOneOrAllAtOnce()
         {
-            int user = Db.NewUnit();
+            int user = Db.NewUnit(), other = Db.NewUnit();
             foreach (string name in new[] { "1.png", "2.png", "3.png" })
-                new ImagBS().Insert(new ImagSchema { Img = new byte[] { 1 }, FileName = name + user, LaterId = user, Number = 1, Kind = 0 });
+                new ImagBS().Insert(new ImagSchema { Img = new byte[] { 1 }, FileName = name, LaterId = user, Number = 1, Kind = 0 });
+            new ImagBS().Insert(new ImagSchema { Img = new byte[] { 1 }, FileName = "2.png", LaterId = other, Number = 1, Kind = 0 });
             // an attachment of the sent letter whose id is the same number as the user's
-            new ImagBS().Insert(new ImagSchema { Img = new byte[] { 1 }, FileName = "2.png" + user, LaterId = user, Number = 1, Kind = 1 });
-            new ImagBS().DeleteByFileName("2.png" + user);
-            Assert.Equal(new[] { "1.png" + user, "3.png" + user }, new ImagBS().SelectImgById(user.ToString(), "0").Select(i => i.FileName).OrderBy(n => n));
+            new ImagBS().Insert(new ImagSchema { Img = new byte[] { 1 }, FileName = "2.png", LaterId = user, Number = 1, Kind = 1 });
+            new ImagBS().Delete(new ImagBS().SelectImgById(user.ToString(), "0").Single(i => i.FileName == "2.png").Id);
+            Assert.Equal(new[] { "1.png", "3.png" }, new ImagBS().SelectImgById(user.ToString(), "0").Select(i => i.FileName).OrderBy(n => n));
+            Assert.Single(new ImagBS().SelectImgById(other.ToString(), "0"));
             new ImagBS().DeleteByUserId(user.ToString());
             Assert.Empty(new ImagBS().SelectImgById(user.ToString(), "0"));
             Assert.Single(new ImagBS().SelectImgById(user.ToString(), "1"));
@@ -198,6 +203,8 @@ namespace Dabirkhane.Tests
             DestinationSchema row = Db.InKartabl(to, Db.SendLetter(from, to, "اقدام"));
             DestinationSchema original = new DestinationBS().SelectRowByPk(row.Id);
             Assert.Equal(from, new UnitInBS().SelectRowByPk(original.Later.SendUnitId).Id);
+            int noKind = new DestinationBS().InsertGetId(new DestinationSchema { LaterId = row.LaterId, UnitId = from, Type = "آگاهی" });
+            Assert.Null(new DestinationBS().SelectRowByPk(noKind).Kind);
 
             int reply = Db.SendLetter(to, original.Later.SendUnitId, "آگاهی");
             string replyNumber = new LaterBS().SelectRowByPk(reply).LNumber;

@@ -53,7 +53,7 @@ namespace Dabirkhane.Tests
         public void CheckRespDateGivesPassedTomorrowAndLater()
         {
             string today = dt.now();
-            string tomorrow = today.Substring(0, 8) + (int.Parse(today.Substring(8, 2)) + 1).ToString("00");
+            string tomorrow = dt.CreateRespDate(1);
             Assert.Equal(1, dt.CheckRespDate(today));
             Assert.Equal(2, dt.CheckRespDate(tomorrow));
             Assert.Equal(3, dt.CheckRespDate("1499/01/01"));

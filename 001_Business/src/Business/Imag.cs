@@ -22,10 +22,6 @@ namespace Business
 		{
 			new ImagData().UpdateLNumberPics(LaterId, userId);
 		}
-		public void DeleteByFileName(string FileName)
-		{
-			new ImagData().DeleteByFileName(FileName);
-		}
 		public void DeleteByUserId(string UserId)
 		{
 			new ImagData().DeleteByUserId(UserId);

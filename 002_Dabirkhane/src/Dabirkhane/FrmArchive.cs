@@ -54,16 +54,8 @@ namespace Dabirkhane
 
         private void btnSearch_Click(object sender, EventArgs e)
         {
-            int index = -1;
-            try
-            {
-                int id = new DestinationBS().GetDIdForArchive(txtLNumber.Text, Convert.ToInt32(Tag));
-                index = list.FindIndex(d => d.Id == id);
-            }
-            catch (Exception)
-            {
-                // GetDIdForArchive fails on a number that is not registered
-            }
+            int id = new DestinationBS().GetDIdForArchive(txtLNumber.Text, Convert.ToInt32(Tag));
+            int index = list.FindIndex(d => d.Id == id);
 
             if (index < 0)
                 MessageBox.Show("نامه ای با این شماره ثبت نشده است");
@@ -90,7 +82,8 @@ namespace Dabirkhane
                 MessageBox.Show("نامه ای انتخاب نشده است");
                 return;
             }
-            new FrmImag { Tag = Tag, LaterId = list[dgvArchive.CurrentRow.Index].LaterId }.ShowDialog();
+            using (FrmImag frm = new FrmImag { Tag = Tag, LaterId = list[dgvArchive.CurrentRow.Index].LaterId })
+                frm.ShowDialog();
         }
     }
 }

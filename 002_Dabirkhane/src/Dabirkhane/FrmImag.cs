@@ -32,6 +32,8 @@ namespace Dabirkhane
 
         void ShowPicture()
         {
+            if (picImag.Image != null)
+                picImag.Image.Dispose();
             picImag.Image = null;
             if (lsbImag.SelectedIndex < 0)
                 return;
@@ -81,7 +83,7 @@ namespace Dabirkhane
         {
             if (lsbImag.SelectedIndex < 0)
                 return;
-            new ImagBS().DeleteByFileName(list[lsbImag.SelectedIndex].FileName);
+            new ImagBS().Delete(list[lsbImag.SelectedIndex].Id);
             BindList();
         }
     }

@@ -53,6 +53,7 @@ namespace Dabirkhane
             dgvErjaat.DataSource = null;
 
             list = rows;
+            List<Image> pics = dgvKartabl.Rows.Cast<DataGridViewRow>().SelectMany(r => r.Cells.Cast<DataGridViewCell>()).Select(c => c.Value).OfType<Image>().ToList();
             dgvKartabl.DataSource = list.Select(d => new
             {
                 d.Id,
@@ -66,6 +67,7 @@ namespace Dabirkhane
                 d.RespDate
             }).ToList();
 
+            pics.ForEach(p => p.Dispose());
             dgvKartabl.Columns["Id"].Visible = false;
             dgvKartabl.Columns["LNumber"].HeaderText = "شماره نامه";
             dgvKartabl.Columns["Subject"].HeaderText = "موضوع";
@@ -222,7 +224,8 @@ namespace Dabirkhane
             if (row == null)
                 return;
 
-            new FrmImag { Tag = Tag, LaterId = row.LaterId }.ShowDialog();
+            using (FrmImag frm = new FrmImag { Tag = Tag, LaterId = row.LaterId })
+                frm.ShowDialog();
             BindGrid();
         }
     }

@@ -136,7 +136,7 @@ namespace Dabirkhane
 
         private void TsbZIn_Click(object sender, EventArgs e)
         {
-            richTextBox1.ZoomFactor += 2;
+            if (richTextBox1.ZoomFactor + 2 < 64) richTextBox1.ZoomFactor += 2;
         }
 
         private void TsbFont_Click(object sender, EventArgs e)
@@ -146,7 +146,7 @@ namespace Dabirkhane
 
         private void TsbAttach_Click(object sender, EventArgs e)
         {
-            new FrmImag { Tag = Tag }.ShowDialog();
+            using (var frm = new FrmImag { Tag = Tag }) frm.ShowDialog();
         }
         #endregion
 

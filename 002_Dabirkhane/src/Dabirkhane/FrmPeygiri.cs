@@ -21,6 +21,7 @@ namespace Dabirkhane
         void BindGrid()
         {
             list = new DestinationBS().GetTahtEghdam(Convert.ToInt32(Tag));
+            List<Image> pics = dgvPeygiri.Rows.Cast<DataGridViewRow>().SelectMany(r => r.Cells.Cast<DataGridViewCell>()).Select(c => c.Value).OfType<Image>().ToList();
             dgvPeygiri.DataSource = list.Select(d => new
             {
                 d.Id,
@@ -35,6 +36,7 @@ namespace Dabirkhane
                 d.ActComment
             }).ToList();
 
+            pics.ForEach(p => p.Dispose());
             dgvPeygiri.Columns["Id"].Visible = false;
             dgvPeygiri.Columns["Pic"].HeaderText = "وضعیت";
             dgvPeygiri.Columns["LNumber"].HeaderText = "شماره نامه";

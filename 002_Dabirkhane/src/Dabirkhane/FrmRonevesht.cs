@@ -43,6 +43,8 @@ namespace Dabirkhane
 
         private void btnAdd_Click(object sender, EventArgs e)
         {
+            if (CmbUnit.SelectedIndex < 0)
+                return;
             UnitInSchema unit = (UnitInSchema)CmbUnit.SelectedItem;
             DestinationSchema obj = new DestinationSchema();
             obj.UnitId = unit.Id;

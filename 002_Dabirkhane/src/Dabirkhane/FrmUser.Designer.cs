@@ -100,6 +100,7 @@ namespace Dabirkhane
             // 
             this.txtPass.Location = new System.Drawing.Point(310, 105);
             this.txtPass.Name = "txtPass";
+            this.txtPass.PasswordChar = '*';
             this.txtPass.Size = new System.Drawing.Size(150, 20);
             this.txtPass.TabIndex = 7;
             // 

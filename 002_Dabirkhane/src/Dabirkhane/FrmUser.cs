@@ -68,7 +68,7 @@ namespace Dabirkhane
         {
             string name = CmbSemat.Text.Trim();
             SematBS bs = new SematBS();
-            if (CmbSemat.FindStringExact(name) < 0)
+            if (!bs.SearchByName(name).Any(s => s.Name == name))
                 bs.Insert(new SematSchema { Name = name });
             return bs.SearchByName(name).First(s => s.Name == name).Id;
         }

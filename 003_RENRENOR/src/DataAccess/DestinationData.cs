@@ -26,9 +26,9 @@ namespace DataAccess
                 while (dr.Read())
                 {
                     DestinationSchema item = new DestinationSchema();
-                    item.Id = Convert.ToInt16(dr["ID"].ToString());
-                    item.LaterId = Convert.ToInt16(dr["LaterID"].ToString());
-                    item.UnitId = Convert.ToInt16(dr["UnitID"].ToString());
+                    item.Id = Convert.ToInt32(dr["ID"].ToString());
+                    item.LaterId = Convert.ToInt32(dr["LaterID"].ToString());
+                    item.UnitId = Convert.ToInt32(dr["UnitID"].ToString());
                     item.State = Convert.ToInt32(dr["State"]);
                     item.AtfNo = dr["AtfNo"].ToString();
                     item.AtfDate = dr["AtfDate"].ToString();
@@ -73,8 +73,8 @@ namespace DataAccess
                 while (dr.Read())
                 {
                     item.Id = Convert.ToInt32(dr["ID"]);
-                    item.LaterId = Convert.ToInt16(dr["LaterID"].ToString());
-                    item.UnitId = Convert.ToInt16(dr["UnitID"].ToString());
+                    item.LaterId = Convert.ToInt32(dr["LaterID"].ToString());
+                    item.UnitId = Convert.ToInt32(dr["UnitID"].ToString());
                     item.State = Convert.ToInt32(dr["State"]);
                     item.AtfNo = dr["AtfNo"].ToString();
                     item.AtfDate = dr["AtfDate"].ToString();
@@ -83,14 +83,16 @@ namespace DataAccess
                     item.Archived = Convert.ToBoolean(dr["Archived"]);
                     item.ArchDate = dr["ArchDate"].ToString();
                     if (dr["Kind"] != System.DBNull.Value)
+                    {
                         item.Kind = Convert.ToInt32(dr["Kind"]);
+                        item.LaterKind = new LaterKindData().SelectRowByPk(item.Kind.Value);
+                    }
                     item.Type = dr["Type"].ToString();
                     item.RespDate = dr["RespDate"].ToString();
                     if (dr["ErjaId"] != System.DBNull.Value)
                         item.ErjaId = Convert.ToInt32(dr["ErjaId"]);
                     item.Acted = Convert.ToBoolean(dr["Acted"]);
                     item.ActComment = dr["ActComment"].ToString();
-                    item.LaterKind = new LaterKindData().SelectRowByPk(item.Kind.Value);
                     item.Later = new LaterData().SelectRowByPk(item.LaterId);
                     item.StatePic = new LaterPicData().SelectRowByPk(item.State);
                     item.Unit = new UnitData().SelectRowByPk(item.UnitId);
@@ -457,7 +459,7 @@ namespace DataAccess
         }
         public int GetDIdForArchive(string LNumber,int UId)
         {
-            string Id = "";
+            string Id = "0";
             try
             {
                 cnn.Open();

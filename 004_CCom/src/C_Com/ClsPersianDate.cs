@@ -8,18 +8,19 @@ namespace FramWork
         System.Globalization.PersianCalendar sd = new System.Globalization.PersianCalendar();
         public string now()
         {
+            DateTime n = DateTime.Now;
             string m, d;
-            if (System.Convert.ToInt16(sd.GetMonth(DateTime.Now)) >= 10)
-                m = sd.GetMonth(DateTime.Now).ToString();
+            if (System.Convert.ToInt16(sd.GetMonth(n)) >= 10)
+                m = sd.GetMonth(n).ToString();
             else
-                m = "0" + sd.GetMonth(DateTime.Now).ToString();
+                m = "0" + sd.GetMonth(n).ToString();
 
-            if (System.Convert.ToInt16(sd.GetDayOfMonth(DateTime.Now)) >= 10)
-                d = sd.GetDayOfMonth(DateTime.Now).ToString();
+            if (System.Convert.ToInt16(sd.GetDayOfMonth(n)) >= 10)
+                d = sd.GetDayOfMonth(n).ToString();
             else
-                d = "0" + sd.GetDayOfMonth(DateTime.Now).ToString();
+                d = "0" + sd.GetDayOfMonth(n).ToString();
 
-            return sd.GetYear(DateTime.Now).ToString() + "/" + m + "/" + d;
+            return sd.GetYear(n).ToString() + "/" + m + "/" + d;
         }
 
         public string redif(string NDate)
@@ -62,22 +63,23 @@ namespace FramWork
         }
         public string Time()
         {
+            DateTime n = DateTime.Now;
             string h, mi, s;
 
-            if (System.Convert.ToInt16(sd.GetHour(DateTime.Now)) >= 10)
-                h = sd.GetHour(DateTime.Now).ToString();
+            if (System.Convert.ToInt16(sd.GetHour(n)) >= 10)
+                h = sd.GetHour(n).ToString();
             else
-                h = "0" + sd.GetHour(DateTime.Now).ToString();
+                h = "0" + sd.GetHour(n).ToString();
 
-            if (System.Convert.ToInt16(sd.GetMinute(DateTime.Now)) >= 10)
-                mi = sd.GetMinute(DateTime.Now).ToString();
+            if (System.Convert.ToInt16(sd.GetMinute(n)) >= 10)
+                mi = sd.GetMinute(n).ToString();
             else
-                mi = "0" + sd.GetMinute(DateTime.Now).ToString();
+                mi = "0" + sd.GetMinute(n).ToString();
 
-            if (System.Convert.ToInt16(sd.GetSecond(DateTime.Now)) >= 10)
-                s = sd.GetSecond(DateTime.Now).ToString();
+            if (System.Convert.ToInt16(sd.GetSecond(n)) >= 10)
+                s = sd.GetSecond(n).ToString();
             else
-                s = "0" + sd.GetSecond(DateTime.Now).ToString();
+                s = "0" + sd.GetSecond(n).ToString();
 
             return h + ":" + mi + ":" + s;
         }
@@ -107,9 +109,10 @@ namespace FramWork
         public string CreateRespDate(int Day)
         {
             int y, m, d;
-            y = System.Convert.ToInt32(now().Substring(0, 4));
-            m = System.Convert.ToInt32(now().Substring(5, 2));
-            d = System.Convert.ToInt32(now().Substring(8, 2));
+            string today = now();
+            y = System.Convert.ToInt32(today.Substring(0, 4));
+            m = System.Convert.ToInt32(today.Substring(5, 2));
+            d = System.Convert.ToInt32(today.Substring(8, 2));
             while (Day > 0)
             {
                 if ((d + Day) < 30)
@@ -159,13 +162,15 @@ namespace FramWork
         public int CheckRespDate(string RespDate)
         {
             int Status;
-            int NowDate = System.Convert.ToInt32(now().Substring(0, 4) + now().Substring(5, 2) + now().Substring(8, 2));
+            string today = now();
+            int NowDate = System.Convert.ToInt32(today.Substring(0, 4) + today.Substring(5, 2) + today.Substring(8, 2));
+            int Tomorrow = System.Convert.ToInt32(CreateRespDate(1).Replace("/", ""));
             int RDate = System.Convert.ToInt32(RespDate.Substring(0, 4) + RespDate.Substring(5, 2) + RespDate.Substring(8, 2));
 
 
             if (NowDate >= RDate)
                 Status = 1;
-            else if ((NowDate + 1) == RDate)
+            else if (Tomorrow == RDate)
                 Status = 2;
             else
                 Status = 3;

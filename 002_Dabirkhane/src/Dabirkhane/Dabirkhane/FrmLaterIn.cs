@@ -147,11 +147,11 @@ namespace Dabirkhane
             LsbRonevesht.Items.Clear();
             Ronevesht.Clear();
             BtnRonevesht.Enabled = false;
-            lblRespDate.Enabled = false;
+            lblRespDate.Enabled = true;
             numericUpDown1.Value = 1;
-            numericUpDown1.Enabled = false;
-            rdbDay.Enabled = false;
-            rdbWeek.Enabled = false;
+            numericUpDown1.Enabled = true;
+            rdbDay.Enabled = true;
+            rdbWeek.Enabled = true;
             rdbDay.Checked = true;
             txtSubject.Text = "";
         }
@@ -254,7 +254,7 @@ namespace Dabirkhane
 
         private void TsbZIn_Click(object sender, EventArgs e)
         {
-            richTextBox1.ZoomFactor += 2; ;
+            if (richTextBox1.ZoomFactor + 2 < 64) richTextBox1.ZoomFactor += 2; ;
         }
 
         private void TsbFont_Click(object sender, EventArgs e)
@@ -323,6 +323,7 @@ namespace Dabirkhane
             FrmImag frm = new FrmImag();
             frm.Tag = this.Tag;
             frm.ShowDialog();
+            frm.Dispose();
         }
 
         private void BtnRonevesht_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)

@@ -65,6 +65,7 @@ namespace DataAccess
                     Unit.TypeId = Convert.ToInt32(Rd["TypeId"]);
                     Unit.SematName = Rd["semat"].ToString();
                     Unit.TypeName = Rd["tName"].ToString();
+                    if(Rd["organId"] != DBNull.Value)
                     Unit.OrganId = Convert.ToInt32(Rd["organId"]);
                     Unit.OrganName = Rd["organ"].ToString();
                     Unit.Type =  UnitTypes.In;

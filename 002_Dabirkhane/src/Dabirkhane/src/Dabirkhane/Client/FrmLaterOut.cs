@@ -134,7 +134,7 @@ namespace Dabirkhane
 
         private void TsbZIn_Click(object sender, EventArgs e)
         {
-            richTextBox1.ZoomFactor += 2;
+            if (richTextBox1.ZoomFactor + 2 < 64) richTextBox1.ZoomFactor += 2;
         }
 
         private void TsbFont_Click(object sender, EventArgs e)
@@ -156,7 +156,7 @@ namespace Dabirkhane
 
         private void TsbAttach_Click(object sender, EventArgs e)
         {
-            new FrmImag {Tag = Tag}.ShowDialog();
+            using (var frm = new FrmImag {Tag = Tag}) frm.ShowDialog();
         }
 
         private void BtnNew_Click(object sender, EventArgs e)
@@ -227,6 +227,7 @@ namespace Dabirkhane
                     txtAtf.Text = "";
                 }
             }
+            else GotoNaturalMode();
         }
 
         private void tsBtnNew_Click(object sender, EventArgs e)
@@ -245,6 +246,7 @@ namespace Dabirkhane
         {
             if (txtSubject.Text == "") MessageBox.Show("موضوع نامه را وارد نمائید", "نامه", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             else if (CmbTabagh.SelectedIndex == 0) MessageBox.Show("طبقه بندی نامه را مشخص نمائید", "نامه", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            else if (CmbSender.SelectedIndex < 1) MessageBox.Show("فرستنده نامه را مشخص نمائید", "نامه", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             else if (txtGirande.Text.Trim() == "") MessageBox.Show("گیرنده نامه را مشخص نمائید", "نامه", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             else if (txtCommentUnit.Text.Trim() == "") MessageBox.Show("گیرنده نامه را با دقت وارد نمائید", "نامه", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             else if (CmbType.SelectedIndex == 0) MessageBox.Show("نوع نامه را با مشخص نمائید", "نامه", MessageBoxButtons.OK, MessageBoxIcon.Warning);
