@@ -18,7 +18,7 @@ case "$1" in
     start)
         bash stubs/SqlServer/start.sh
         dotnet build Dabirkhane.sln -v q -nologo
-        cd 002_Dabirkhane/src/bin/Debug/net48
+        cd src/Dabirkhane/bin/Debug/net48
         if [ -z "$DISPLAY" ]; then
             Xvfb :99 -screen 0 1280x800x24 &
             export DISPLAY=:99
