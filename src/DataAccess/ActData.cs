@@ -13,7 +13,7 @@ namespace DataAccess
         SqlCommand cmd = new SqlCommand();
 
         /// <summary>
-        /// 查询所有活动
+        /// Selects all acts
         /// </summary>
         public override List<ActSchema> SelectAllRows()
         {
@@ -51,7 +51,7 @@ namespace DataAccess
         }
 
         /// <summary>
-        /// 根据pk查询活动
+        /// Selects an act by its pk
         /// </summary>
         public override ActSchema SelectRowByPk(int pk)
         {
@@ -88,7 +88,7 @@ namespace DataAccess
         }
 
         /// <summary>
-        /// 添加活动
+        /// Inserts an act
         /// </summary>
         public override void Insert(ActSchema item)
         {
@@ -114,7 +114,7 @@ namespace DataAccess
         }
 
         /// <summary>
-        /// 根据pk删除活动
+        /// Deletes an act by its pk
         /// </summary>
         public override void Delete(int pk)
         {
@@ -140,7 +140,7 @@ namespace DataAccess
         }
 
         /// <summary>
-        /// 修改活动
+        /// Updates an act
         /// </summary>
         public override void Update(ActSchema item)
         {

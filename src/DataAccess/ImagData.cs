@@ -9,7 +9,7 @@ using FramWork;
 namespace DataAccess
 {
     /// <summary>
-    /// 图片数据交互
+    /// Reads and writes the Imag table (attachments and letter texts)
     /// </summary>
     public class ImagData : BaseDataAccess<ImagSchema>
     {
@@ -17,7 +17,7 @@ namespace DataAccess
         SqlCommand cmd = new SqlCommand();
 
         /// <summary>
-        /// 查询所有图片
+        /// Selects all images
         /// </summary>
         public override List<ImagSchema> SelectAllRows()
         {
@@ -59,7 +59,7 @@ namespace DataAccess
         }
 
         /// <summary>
-        /// 根据pk查询图片
+        /// Selects an image by its pk
         /// </summary>
         public override ImagSchema SelectRowByPk(int pk)
         {
@@ -99,7 +99,7 @@ namespace DataAccess
         }
 
         /// <summary>
-        /// 添加图片
+        /// Inserts an image
         /// </summary>
         public override void Insert(ImagSchema item)
         {
@@ -130,7 +130,7 @@ namespace DataAccess
         }
 
         /// <summary>
-        /// 根据pk删除图片
+        /// Deletes an image by its pk
         /// </summary>
         public override void Delete(int pk)
         {
@@ -157,7 +157,7 @@ namespace DataAccess
         }
 
         /// <summary>
-        /// 修改图片
+        /// Updates an image
         /// </summary>
         public override void Update(ImagSchema item)
         {
@@ -188,7 +188,7 @@ namespace DataAccess
         }
 
         /// <summary>
-        /// 根据LaterId和Kind查询数据表
+        /// Selects the images with this LaterId and Kind
         /// </summary>
         public List<ImagSchema> SelectImgById(string ID,string Kind)
         {
@@ -231,10 +231,10 @@ namespace DataAccess
         }
 
         /// <summary>
-        /// 修改Img表中的图片
+        /// Moves the unsent attachments (kind 0) of this user to the letter (kind 1)
         /// </summary>
-        /// <param name="LaterId">传入的Id</param>
-        /// <param name="userId">传入的用户id</param>
+        /// <param name="LaterId">the letter's id</param>
+        /// <param name="userId">the user's id</param>
         public void UpdateLNumberPics(int LaterId,int userId)
         {
             try
