@@ -254,7 +254,7 @@ namespace Dabirkhane
 
         private void TsbZIn_Click(object sender, EventArgs e)
         {
-            if (richTextBox1.ZoomFactor + 2 < 64) richTextBox1.ZoomFactor += 2; ;
+            if (richTextBox1.ZoomFactor + 2 < 64) richTextBox1.ZoomFactor += 2;
         }
 
         private void TsbFont_Click(object sender, EventArgs e)

@@ -24,8 +24,7 @@ namespace Dabirkhane
             int laterId = InsertProperty();
             InsertReciver(laterId);
             InsertText(laterId);
-            var ins = new ImagBS();
-            ins.UpdateLNumberPics(laterId, Convert.ToInt32(Tag.ToString()));
+            new ImagBS().UpdateLNumberPics(laterId, Convert.ToInt32(Tag.ToString()));
              MessageBox.Show("نامه با موفقیت ثبت شد" , "نامه", MessageBoxButtons.OK , MessageBoxIcon.Information);
              SetControlToDefault();
         }
@@ -44,8 +43,7 @@ namespace Dabirkhane
                     Access = CmbTabagh.SelectedIndex,
                     SubjectId = new SubjectBS().InsertGetId(txtSubject.Text)
                 };
-            int laterId = new LaterBS().InsertGetId(schema);
-            return laterId;
+            return new LaterBS().InsertGetId(schema);
         }
 
         private void InsertReciver(int laterId)
@@ -57,7 +55,6 @@ namespace Dabirkhane
             schema.Archived = true;
             if (txtAtf.Text != "") schema.AtfNo = txtAtf.Text;
             if (txtPeyrov.Text != "") schema.PeyrovNo = txtPeyrov.Text;
-            schema.Type = CmbType.Text;
             new DestinationBS().Insert(schema);
         }
 
@@ -192,8 +189,7 @@ namespace Dabirkhane
             var frmSearch = new FrmSearchOrgan();
             if (frmSearch.ShowDialog() == DialogResult.OK)
             {
-                int pk = frmSearch.Pk;
-                txtGirande.Text = pk.ToString();
+                txtGirande.Text = frmSearch.Pk.ToString();
             }
         }
 
@@ -205,9 +201,8 @@ namespace Dabirkhane
                 var schema = new UnitOutBS().SelectRowByPk(unitId);
                 if (schema.Id != 0)
                 {
-                    string s = schema.Id + " - " + schema.SematName + " - " + schema.OrganName + " - " +
-                               schema.Comment;
-                    txtCommentUnit.Text = s;
+                    txtCommentUnit.Text = schema.Id + " - " + schema.SematName + " - " + schema.OrganName + " - " +
+                                          schema.Comment;
                     SetLaterNumber();
                     lblAtf.Enabled = true;
                     txtAtf.Enabled = true;

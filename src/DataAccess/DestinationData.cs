@@ -635,7 +635,7 @@ namespace DataAccess
                 {
                     Id =Convert.ToInt32(dr["id"].ToString());
                 }
-                return Convert.ToInt32(Id);
+                return Id;
             }
             catch (Exception ex) { throw new Exception(ex.Message); }
             finally

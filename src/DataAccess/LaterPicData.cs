@@ -12,7 +12,7 @@ namespace DataAccess
 
         public override LaterPicSchema SelectRowByPk(int pk)
         {
-            LaterPicSchema Letter = new LaterPicSchema();
+            LaterPicSchema LaterPic = new LaterPicSchema();
             try
             {
                 cnn.Open();
@@ -23,10 +23,10 @@ namespace DataAccess
                 SqlDataReader Rd = cmd.ExecuteReader();
                 while (Rd.Read())
                 {
-                    Letter.Id = Convert.ToInt32(Rd["ID"]);
-                    Letter.Pic = (byte[])(Rd["pic"]); 
+                    LaterPic.Id = Convert.ToInt32(Rd["ID"]);
+                    LaterPic.Pic = (byte[])(Rd["pic"]); 
                 }
-                return Letter;
+                return LaterPic;
             }
             catch (Exception oException)
             {

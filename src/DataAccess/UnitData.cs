@@ -45,7 +45,7 @@ namespace DataAccess
             }
         }
 
-        #region BaackEnd
+        #region BackEnd
         public override List<UnitSchema> SelectAllRows()
         {
             List<UnitSchema> Lst = new List<UnitSchema>();

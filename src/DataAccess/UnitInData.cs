@@ -11,7 +11,7 @@ namespace DataAccess
         private SqlConnection cnn = new SqlConnection(FramWork.Connection.GetConnectionString());
         private SqlCommand cmd = new SqlCommand();
 
-        public override System.Collections.Generic.List<Common.UnitInSchema> SelectAllRows()
+        public override List<UnitInSchema> SelectAllRows()
         {
             List<UnitInSchema> Lst = new List<UnitInSchema>();
             try
@@ -71,8 +71,8 @@ namespace DataAccess
                     Unit.TypeId = Convert.ToInt32(Rd["TypeId"]);
                     Unit.SematName = Rd["semat"].ToString();
                     Unit.TypeName = Rd["tName"].ToString();
-                    Unit.Tabagh = (Rd["Tabagh"].ToString());
-                    Unit.Access = (Convert.ToInt32(Rd["Access"]));
+                    Unit.Tabagh = Rd["Tabagh"].ToString();
+                    Unit.Access = Convert.ToInt32(Rd["Access"]);
                     Unit.Type = UnitTypes.In;
                 }
                 return Unit;
@@ -91,7 +91,6 @@ namespace DataAccess
 
         public override void Insert(UnitInSchema item)
         { 
-            int Scope = 0;
             try
             {
                 cnn.Open();
@@ -106,7 +105,7 @@ namespace DataAccess
                 cmd.Parameters.Add("@TypeId", SqlDbType.Int).Value = item.TypeId;
                 cmd.Parameters.Add("@Access", SqlDbType.Int).Value = item.Access;
                 cmd.Parameters.Add("@Tabagh", SqlDbType.NVarChar).Value = item.Tabagh; 
-                Scope = Convert.ToInt32(cmd.ExecuteScalar());
+                cmd.ExecuteScalar();
             }
             catch (Exception oException)
             {

@@ -11,7 +11,7 @@ namespace DataAccess
         private SqlConnection cnn = new SqlConnection(FramWork.Connection.GetConnectionString());
         private SqlCommand cmd = new SqlCommand();
 
-        public override System.Collections.Generic.List<Common.UnitOutSchema> SelectAllRows()
+        public override List<UnitOutSchema> SelectAllRows()
         {
             List<UnitOutSchema> Lst = new List<UnitOutSchema>();
             try
