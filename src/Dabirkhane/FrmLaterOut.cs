@@ -189,7 +189,8 @@ namespace Dabirkhane
             var frmSearch = new FrmSearchOrgan();
             if (frmSearch.ShowDialog() == DialogResult.OK)
             {
-                txtGirande.Text = frmSearch.Pk.ToString();
+                int pk = frmSearch.Pk;
+                txtGirande.Text = pk.ToString();
             }
         }
 
